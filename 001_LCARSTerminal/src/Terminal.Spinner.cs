@@ -31,5 +31,9 @@ namespace LCARS_Terminal
 
         private Label soundLabel;
 
+        public Spinner()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -1,0 +1,9 @@
+namespace LCARS_Terminal
+{
+    /// <summary>
+    /// Input state of the Spinner
+    /// </summary>
+    enum Buttons
+    {
+    }
+}
