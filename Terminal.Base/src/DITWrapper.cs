@@ -30,7 +30,7 @@ namespace LCARS_Terminal
 		/// memory themselves.
 		/// </summary>
 		[DllImport(importDll, CharSet=CharSet.Ansi)]
-		public static extern IntPtr getDITError(IntPtr ditRef, int AreaID, int TextID);
+		public static extern IntPtr getDITError(IntPtr ditRef, int AreaID, int ErrorID);
 
 		/// <summary>
 		/// The caller allocates the unmanaged name and frees it after the call.
@@ -43,7 +43,7 @@ namespace LCARS_Terminal
 
 
 		[DllImport(importDll, CharSet=CharSet.Ansi)]
-		public static extern IntPtr getDITMessage(IntPtr ditRef, int AreaID, int TextID);
+		public static extern IntPtr getDITMessage(IntPtr ditRef, int AreaID, int MsgID);
 
 		[DllImport(importDll, CharSet=CharSet.Ansi)]
 		public static extern int getDITMessageID(IntPtr ditRef, int AreaID, IntPtr name);
@@ -66,10 +66,10 @@ namespace LCARS_Terminal
 		/// buffer points to caller-allocated unmanaged text holding the new entry.
 		/// </summary>
 		[DllImport(importDll, CharSet=CharSet.Ansi)]
-		public static extern int setDITError(IntPtr ditRef, int AreaID,  int TextID, IntPtr buffer);
+		public static extern int setDITError(IntPtr ditRef, int AreaID,  int ErrorID, IntPtr buffer);
 
 		[DllImport(importDll, CharSet=CharSet.Ansi)]
-		public static extern int setDITMessage(IntPtr ditRef, int AreaID, int TextID, IntPtr buffer);
+		public static extern int setDITMessage(IntPtr ditRef, int AreaID, int MsgID, IntPtr buffer);
 
 		[DllImport(importDll, CharSet=CharSet.Ansi)]
 		public static extern int setDITText(IntPtr ditRef, int AreaID, int TextID, IntPtr buffer);
